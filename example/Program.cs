@@ -1,4 +1,4 @@
-// Does the engine's part: creates the controller and wakes it, asks for an interstitial,
+// Does the engine's part: wakes the controller, lets the interstitial load, shows it,
 // then closes it as the user would.
 using GoogleMobileAds.Api;
 
@@ -8,6 +8,7 @@ static class Program {
 	{
 		AdsController ads = new AdsController ();
 		ads.Awake ();
+		InterstitialAd.Loading.loaded = true;
 		ads.ShowIntertitial ();
 		InterstitialAd.OnScreen.Close ();
 	}

@@ -31,6 +31,7 @@ public class AdsController : MonoBehaviour {
 		// Keeps this controller and its banner alive across scene loads.
 		DontDestroyOnLoad(gameObject);
 		interstitialAd = new InterstitialAd(interstitalAdId);
+		interstitialAd.OnAdClosed += InterstitalAd_onAdClosed;
 		Showbanner();
 		// Stored in a field so ShowIntertitial can reuse the same request.
 		request = new AdRequest.Builder().Build();
@@ -58,7 +59,6 @@ public class AdsController : MonoBehaviour {
 
 	public void ShowIntertitial()
 	{
-		interstitialAd.LoadAd (request);
 		if (interstitialAd.IsLoaded ()) {
 			intersitialLoaded = true;
 			interstitialAd.Show ();
@@ -66,9 +66,8 @@ public class AdsController : MonoBehaviour {
 			print ("loaded and showed interstitial ");
 		} else {
 			print ("Not Ready Yet ");
+			interstitialAd.LoadAd (request);
 		}
-
-		interstitialAd.OnAdClosed += InterstitalAd_onAdClosed;
 	}
 
 	void InterstitalAd_onAdClosed (object sender, System.EventArgs e)

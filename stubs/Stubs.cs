@@ -38,11 +38,11 @@ namespace GoogleMobileAds.Api {
 	}
 
 	public class InterstitialAd {
-		public static InterstitialAd OnScreen;
+		public static InterstitialAd OnScreen, Loading;
 		public event EventHandler OnAdClosed;
-		bool loaded;
+		public bool loaded;
 		public InterstitialAd (string adUnitId) { }
-		public void LoadAd (AdRequest request) { loaded = OnScreen != this; }
+		public void LoadAd (AdRequest request) { loaded = false; Loading = this; }
 		public bool IsLoaded () { return loaded; }
 		public void Show ()
 		{

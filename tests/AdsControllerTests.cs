@@ -27,8 +27,9 @@ public class AdsControllerTests {
 	}
 
 	[Fact]
-	public void InterstitialShowsOnlyWhenNotOnScreen ()
+	public void InterstitialShowsOnlyWhenLoaded ()
 	{
+		InterstitialAd.Loading.loaded = true;
 		ads.ShowIntertitial ();
 		Assert.True (ads.intersitialLoaded);
 		ads.intersitialLoaded = false;
