@@ -4,7 +4,7 @@ public class AdsController : MonoBehaviour {
 
 	public bool intersitialLoaded = false ;
 	public  bool intersititalClosed = false ;
-	const string interstitalAdId = "ca-app-pub-0000000000000000/0000000000";
+	const string interstitialAdId = "ca-app-pub-0000000000000000/0000000000";
 	const string bannerADid= "ca-app-pub-0000000000000000/1111111111" ;
 	InterstitialAd interstitialAd;
 	AdRequest request;
@@ -30,7 +30,7 @@ public class AdsController : MonoBehaviour {
 		}
 		// Keeps this controller and its banner alive across scene loads.
 		DontDestroyOnLoad(gameObject);
-		interstitialAd = new InterstitialAd(interstitalAdId);
+		interstitialAd = new InterstitialAd(interstitialAdId);
 		interstitialAd.OnAdClosed += InterstitalAd_onAdClosed;
 		Showbanner();
 		// Stored in a field so ShowIntertitial can reuse the same request.
