@@ -31,7 +31,7 @@ public class AdsController : MonoBehaviour {
 		// Keeps this controller and its banner alive across scene loads.
 		DontDestroyOnLoad(gameObject);
 		interstitialAd = new InterstitialAd(interstitialAdId);
-		interstitialAd.OnAdClosed += InterstitalAd_onAdClosed;
+		interstitialAd.OnAdClosed += InterstitialAd_OnAdClosed;
 		Showbanner();
 		// Stored in a field so ShowIntertitial can reuse the same request.
 		request = new AdRequest.Builder().Build();
@@ -70,7 +70,7 @@ public class AdsController : MonoBehaviour {
 		}
 	}
 
-	void InterstitalAd_onAdClosed (object sender, System.EventArgs e)
+	void InterstitialAd_OnAdClosed (object sender, System.EventArgs e)
 	{
 		print ("succes, the ad is closed now");
 		this.intersitialLoaded = false;
